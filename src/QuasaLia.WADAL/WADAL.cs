@@ -1,0 +1,12 @@
+// The site's data layer: what the tile names of it.
+namespace QuasaLia.WADAL.Common
+{
+    public class Location
+    {
+    }
+}
+
+namespace QuasaLia.WADAL.Members { }
+namespace QuasaLia.WADAL.SysAdmin { }
+namespace QuasaLia.WADAL.Shopping { }
+namespace QuasaLia.WADAL.Product { }
