@@ -1,4 +1,3 @@
-// The site's data layer: what the tile names of it.
 namespace QuasaLia.WADAL.Common
 {
     public class Location
