@@ -48,11 +48,10 @@ using QuasaLia.WADAL.Product;
             }
             set
             {
-                ProjectShowModel project = (ProjectShowModel)value;
-                project.ImagePath = "../Project/ProjectPics/" + value.CreationCode + value.CategoryID +
+                value.ImagePath = "../Project/ProjectPics/" + value.CreationCode + value.CategoryID +
                                      value.UserID +
                                      "200x150.jpg";
-                this.ViewState["Project"] = project;
+                this.ViewState["Project"] = value;
             }
         }
     }
